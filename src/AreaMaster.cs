@@ -1,0 +1,9 @@
+namespace POSDAL
+{
+    using System;
+    
+    public class AreaMaster
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace POSDAL
+{
+    using System;
+    
+    public class Company
+    {
+        public int Id { get; set; }
+    }
+}

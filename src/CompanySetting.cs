@@ -1,0 +1,9 @@
+namespace POSDAL
+{
+    using System;
+    
+    public class CompanySetting
+    {
+        public int Id { get; set; }
+    }
+}

@@ -1,0 +1,9 @@
+namespace POSDAL
+{
+    using System;
+    
+    public class ItemMaster
+    {
+        public int Id { get; set; }
+    }
+}
